@@ -1,0 +1,18 @@
+using System;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+
+namespace DemoCkEditorAll.Account
+{
+    public class Login : System.Web.UI.Page
+    {
+        protected System.Web.UI.WebControls.HyperLink RegisterHyperLink;
+        protected System.Web.UI.WebControls.Login LoginUser;
+
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            RegisterHyperLink.NavigateUrl = "Register.aspx?ReturnUrl=" + HttpUtility.UrlEncode(Request.QueryString["ReturnUrl"]);
+        }
+    }
+}

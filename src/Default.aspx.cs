@@ -1,0 +1,9 @@
+using System;
+
+namespace DemoCkEditorAll
+{
+    public class _Default : System.Web.UI.Page
+    {
+        protected void Page_Load(object sender, EventArgs e) { }
+    }
+}
