@@ -1,0 +1,8 @@
+<%@ Page Title="Register" Language="C#" MasterPageFile="~/Site.Master" AutoEventWireup="true" CodeBehind="Register.aspx.cs" Inherits="DemoCkEditorAll.Account.Register" %>
+<asp:Content ContentPlaceHolderID="MainContent" runat="server">
+    <asp:CreateUserWizard ID="RegisterUser" runat="server" OnCreatedUser="RegisterUser_CreatedUser">
+        <WizardSteps>
+            <asp:CreateUserWizardStep ID="RegisterUserWizardStep" runat="server" />
+        </WizardSteps>
+    </asp:CreateUserWizard>
+</asp:Content>
