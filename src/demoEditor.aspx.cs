@@ -31,7 +31,7 @@ namespace DemoCkEditorAll
         protected void btnGet_Click(object sender, EventArgs e)
         {
             string str = this.txtSource.Text;
-            this.Page.Response.Write(str);
+            this.Page.Response.Write(HttpUtility.HtmlEncode(str));
         }
         protected void btnSet_Click(object sender, EventArgs e)
         {

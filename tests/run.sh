@@ -42,7 +42,7 @@ login new#pass
 check login-new-password "Welcome <span>${u}b<"
 get /demoEditor.aspx
 post /demoEditor.aspx 'txtSource=<p>got</p>' btnGet=
-check editor-get '^<p>got</p>'
+check editor-get '^&lt;p&gt;got&lt;/p&gt;<'
 post /demoEditor.aspx 'txtValue=<b>set</b>' btnSet=
 check editor-set 'txtSource.*&lt;b&gt;set&lt;/b&gt;</textarea>'
 page=
