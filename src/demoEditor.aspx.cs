@@ -30,8 +30,7 @@ namespace DemoCkEditorAll
         }
         protected void btnGet_Click(object sender, EventArgs e)
         {
-            string str = this.txtSource.Text;
-            this.Page.Response.Write(HttpUtility.HtmlEncode(str));
+            this.Page.Response.Write(HttpUtility.HtmlEncode(this.txtSource.Text));
         }
         protected void btnSet_Click(object sender, EventArgs e)
         {
